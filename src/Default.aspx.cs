@@ -60,10 +60,10 @@ namespace Day18___ObjectDataSource
            
             
             
-            // Binding the whole page on every request, postbacks included, re-runs every
-            // data-bound expression and control, so any selection made by the user is rebuilt from
-            // the source lists.
-            this.DataBind();
+            // The whole page is bound on the first request only: on a postback the controls keep
+            // their items and the user's selection from view state.
+            if (!IsPostBack)
+                this.DataBind();
         }
         public List<string> GetNames()  {
             return mNames;
